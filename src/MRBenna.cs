@@ -1,0 +1,19 @@
+/*
+ * Returns the Benna GameObject from the shared bundle, so Assets.PopulateAssets must have run
+ * first.
+ */
+using UnityEngine;
+
+namespace ModelReplacement
+{
+    public class MRBENNA : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            string str = "Benna";
+            return Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+        }
+
+        
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Returns the FloweryLowPoly GameObject from the shared bundle, which Assets.PopulateAssets must
+ * already have loaded.
+ */
+using UnityEngine;
+
+namespace ModelReplacement
+{
+    public class MRFLOWERYLOWPOLY : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            string str =$"FloweryLowPoly";
+            return Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+/*
+ * Returns the QueenLowPoly GameObject from the shared bundle, which Assets.PopulateAssets must
+ * already have loaded.
+ */
+using UnityEngine;
+
+namespace ModelReplacement
+{
+    public class MRQUEENLOWPOLY : BodyReplacementBase
+    {
+        protected override GameObject LoadAssetsAndReturnModel()
+        {
+            string str = "QueenLowPoly";
+            return Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+        }
+    }
+}

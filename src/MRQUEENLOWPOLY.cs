@@ -10,8 +10,7 @@ namespace ModelReplacement
     {
         protected override GameObject LoadAssetsAndReturnModel()
         {
-            string str = "QueenLowPoly";
-            return Assets.MainAssetBundle.LoadAsset<GameObject>(str);
+            return Assets.MainAssetBundle.LoadAsset<GameObject>("QueenLowPoly");
         }
     }
 }

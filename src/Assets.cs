@@ -2,7 +2,6 @@
  * Holds the one AssetBundle read from this assembly's embedded resources, which every body
  * replacement loads its model from.
  */
-using Logger = BepInEx.Logging.Logger;
 using UnityEngine;
 using System.Reflection;
 
